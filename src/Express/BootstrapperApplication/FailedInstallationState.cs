@@ -1,0 +1,10 @@
+namespace Dorleren.Seldelia.Express.BootstrapperApplication
+{
+    public enum FailedInstallationState
+    {
+        None,
+        AdminRight,
+        Restart,
+        Default
+    }
+}
